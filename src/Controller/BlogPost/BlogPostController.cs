@@ -34,13 +34,13 @@ namespace IxvoLio.Abp.Notice.BlogPosts
         }
 
         [HttpPost]
-        public Task<BlogPostDto> CreateAsync(CreateOrUpdateBlogPostDto input)
+        public Task<BlogPostDto> CreateAsync([FromBody] CreateOrUpdateBlogPostDto input)
         {
             return _appService.CreateAsync(input);
         }
 
         [HttpPut]
-        public Task<BlogPostDto> UpdateAsync(Guid id, CreateOrUpdateBlogPostDto input)
+        public Task<BlogPostDto> UpdateAsync(Guid id, [FromBody] CreateOrUpdateBlogPostDto input)
         {
             return _appService.UpdateAsync(id, input);
         }

@@ -34,13 +34,13 @@ namespace IxvoLio.Abp.Notice.BlogPosts
         }
 
         [HttpPost]
-        public Task<BlogPostCategoryDto> CreateAsync(CreateOrUpdateBlogPostCategoryDto input)
+        public Task<BlogPostCategoryDto> CreateAsync([FromBody] CreateOrUpdateBlogPostCategoryDto input)
         {
             return _appService.CreateAsync(input);
         }
 
         [HttpPut]
-        public Task<BlogPostCategoryDto> UpdateAsync(Guid id, CreateOrUpdateBlogPostCategoryDto input)
+        public Task<BlogPostCategoryDto> UpdateAsync(Guid id, [FromBody] CreateOrUpdateBlogPostCategoryDto input)
         {
             return _appService.UpdateAsync(id, input);
         }
